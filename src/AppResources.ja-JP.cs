@@ -45,10 +45,7 @@ namespace AttacheCase {
                     // in this assembly, including the "ja-JP" segment with its hyphen, even though
                     // the class name uses an underscore. If they differ, every GetString call
                     // throws MissingManifestResourceException rather than returning null.
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("AttacheCase.AppResources.ja-JP", typeof(AppResources_ja_JP).Assembly);
-                    // The instance is built in a local and then stored, so the field is only ever
-                    // assigned a fully constructed manager.
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("AttacheCase.AppResources.ja-JP", typeof(AppResources_ja_JP).Assembly);
                 }
                 // Every property below goes through this getter, so they all share this cached
                 // instance and its resource sets.
